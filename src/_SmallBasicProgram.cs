@@ -13,19 +13,19 @@ internal sealed class _SmallBasicProgram
             // below the limit; with a step of 90, the upward test below applies.
             if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Primitive)90 < (Microsoft.SmallBasic.Library.Primitive)0))
             {
-                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Primitive)(a >= b)))
+                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(a >= b))
                 {
                     break;
                 }
             }
-            else if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Primitive)(a <= b)))
+            else if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(a <= b))
             {
                 break;
             }
             Microsoft.SmallBasic.Library.TextWindow.WriteLine(i);
             // This prints 1, 91, … up to 991, twelve values in all. The next value, 1081, exceeds
             // 999 and ends the loop.
-            i = (Microsoft.SmallBasic.Library.Primitive)(i + (Microsoft.SmallBasic.Library.Primitive)90);
+            i = i + (Microsoft.SmallBasic.Library.Primitive)90;
         }
         Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
